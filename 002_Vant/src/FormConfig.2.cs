@@ -37,9 +37,10 @@ namespace Vant
 			Settings.Default.AllScrollMaxLine = (int)cfgAllScrollMaxLine.Value;
 			Settings.Default.CheckUpdateOnStartup = cfgCheckUpdateOnStartup.Checked;
 			Settings.Default.FilterMigemo = cfgFilterMigemo.SelectedIndex;
+			Settings.Default.DisplayStyle = cfgStyle.SelectedIndex;
+			Settings.Default.KeepAbove = cfgKeepAbove.Checked;
 
-			// DisplayStyle and KeepAbove are read from the stored settings. This method does not
-			// assign either of them.
+			// DisplayStyle and KeepAbove are applied from the values just stored.
 			if (Settings.Default.DisplayStyle == 0)
 			{
 				f1.splitContainer1.Orientation = Orientation.Vertical;

@@ -201,11 +201,11 @@ namespace Vant
 			if (Properties.Settings.Default.WrapMode == 0)
 			{
 				// Mode 0 means no wrapping: each logical line stays on one row.
-				azukiPreview.ViewType = Sgry.Azuki.ViewType.SingleLine;
+				azukiPreview.ViewType = Sgry.Azuki.ViewType.Proportional;
 			}
 			else if (Properties.Settings.Default.WrapMode == 1)
 			{
-				azukiPreview.ViewType = Sgry.Azuki.ViewType.Wrapping;
+				azukiPreview.ViewType = Sgry.Azuki.ViewType.WrappedProportional;
 				// Mode 1 wraps at the control's width less two ruler units. For example, a client
 				// width of 400 with a unit of 8 gives 400 - 16 = 384 px. The width is taken once,
 				// at load time.
@@ -213,7 +213,7 @@ namespace Vant
 			}
 			else if (Properties.Settings.Default.WrapMode == 2)
 			{
-				azukiPreview.ViewType = Sgry.Azuki.ViewType.Wrapping;
+				azukiPreview.ViewType = Sgry.Azuki.ViewType.WrappedProportional;
 				// Mode 2 wraps after WrapCount ruler units. For example, 80 × 8 = 640 px, whatever
 				// the control's width.
 				azukiPreview.ViewWidth = azukiPreview.View.HRulerUnitWidth * Properties.Settings.Default.WrapCount;
@@ -301,16 +301,16 @@ namespace Vant
 			// プレビューを折り返しモードに合わせる
 			if (Properties.Settings.Default.WrapMode == 0)
 			{
-				azukiTemplate.ViewType = Sgry.Azuki.ViewType.SingleLine;
+				azukiTemplate.ViewType = Sgry.Azuki.ViewType.Proportional;
 			}
 			else if (Properties.Settings.Default.WrapMode == 1)
 			{
-				azukiTemplate.ViewType = Sgry.Azuki.ViewType.Wrapping;
+				azukiTemplate.ViewType = Sgry.Azuki.ViewType.WrappedProportional;
 				azukiTemplate.ViewWidth = azukiTemplate.ClientSize.Width - (azukiTemplate.View.HRulerUnitWidth * 2);
 			}
 			else if (Properties.Settings.Default.WrapMode == 2)
 			{
-				azukiTemplate.ViewType = Sgry.Azuki.ViewType.Wrapping;
+				azukiTemplate.ViewType = Sgry.Azuki.ViewType.WrappedProportional;
 				azukiTemplate.ViewWidth = azukiTemplate.View.HRulerUnitWidth * Properties.Settings.Default.WrapCount;
 			}
 

@@ -28,6 +28,17 @@ namespace Vant
 			}
 		}
 
+		private void CfgFont_DrawItem(object sender, DrawItemEventArgs e)
+		{
+			// cfgFont is owner-drawn, so each row draws its own family name.
+			e.DrawBackground();
+			if (e.Index >= 0)
+			{
+				TextRenderer.DrawText(e.Graphics, cfgFont.Items[e.Index].ToString(), e.Font, e.Bounds.Location, e.ForeColor);
+			}
+			e.DrawFocusRectangle();
+		}
+
 		private void BtnCancel_Click(object sender, EventArgs e)
 		{
 			// Closes the dialog without running Apply, so no setting on it is kept.
@@ -108,7 +119,7 @@ namespace Vant
 			// chosen on this dialog.
 			if (Properties.Settings.Default.WrapMode == 1)
 			{
-				azukiTemplate.ViewType = ViewType.Wrapped;
+				azukiTemplate.ViewType = ViewType.WrappedProportional;
 				// The wrap width is the client width less two ruler units; a client width of 600
 				// and a unit of 8 give 584.
 				azukiTemplate.ViewWidth = azukiTemplate.ClientSize.Width - azukiTemplate.View.HRulerUnitWidth * 2;
@@ -511,7 +522,7 @@ namespace Vant
 		{
 			if (cfgEditorWrap1.Checked)
 			{
-				this.azukiPreview.ViewType = ViewType.FullWidth;
+				this.azukiPreview.ViewType = ViewType.Proportional;
 			}
 		}
 
@@ -519,7 +530,7 @@ namespace Vant
 		{
 			if (cfgEditorWrap2.Checked)
 			{
-				this.azukiPreview.ViewType = ViewType.Wrapped;
+				this.azukiPreview.ViewType = ViewType.WrappedProportional;
 				this.azukiPreview.ViewWidth = this.azukiPreview.ClientSize.Width - azukiPreview.View.HRulerUnitWidth * 2;
 			}
 		}
@@ -528,7 +539,7 @@ namespace Vant
 		{
 			if (cfgEditorWrap3.Checked)
 			{
-				azukiPreview.ViewType = ViewType.Wrapped;
+				azukiPreview.ViewType = ViewType.WrappedProportional;
 				// Wraps at a fixed column count; a ruler unit of 8 and a count of 80 give a width
 				// of 640.
 				azukiPreview.ViewWidth = azukiPreview.View.HRulerUnitWidth * (int)this.cfgEditorWrapNum.Value;
@@ -610,7 +621,7 @@ namespace Vant
 			// The width is only recalculated when the column-count wrap option is the chosen one.
 			if (cfgEditorWrap3.Checked)
 			{
-				this.azukiPreview.ViewType = ViewType.Wrapped;
+				this.azukiPreview.ViewType = ViewType.WrappedProportional;
 				this.azukiPreview.ViewWidth = this.azukiPreview.View.HRulerUnitWidth * (int)this.cfgEditorWrapNum.Value;
 			}
 		}
