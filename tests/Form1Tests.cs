@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Vant;
@@ -88,8 +89,17 @@ public class Form1Tests : VantTestBase
 		first.PerformClick();
 		Assert.Equal("a12/15b", main.azukiControl1.Text);
 
-		main.SetFunctionButton(1);
+		// Holding Shift shows the Shift+F1 to Shift+F12 set until it is released.
+		PressShift(true);
 		Assert.Equal("署名", first.Text);
+		PressShift(false);
+		Assert.Equal("日付", first.Text);
+	}
+
+	private void PressShift(bool down)
+	{
+		var method = typeof(Control).GetMethod(down ? "OnKeyDown" : "OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
+		method.Invoke(main, new object[] { new KeyEventArgs(down ? Keys.ShiftKey | Keys.Shift : Keys.ShiftKey) });
 	}
 
 	[Fact]

@@ -3,6 +3,7 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Sgry.Azuki;
 using Sgry.Azuki.WinForms;
@@ -48,7 +49,7 @@ public class FormConfigTests : VantTestBase
 		Find<ComboBox>(config, "cfgTabPos").SelectedIndex = 3;
 		Find<TextBox>(config, "cfgDBPath").Text = "";
 
-		var shown = CloseMessageBox(() => Find<Button>(config, "btnApply").PerformClick());
+		var shown = MessageOf(CloseDialog(() => Find<Button>(config, "btnApply").PerformClick()));
 
 		Assert.Equal("エラー\nデータベースパスは必ず指定してください。", shown);
 		Assert.Equal(0, Settings.Default.TabPosition);
@@ -193,12 +194,36 @@ public class FormConfigTests : VantTestBase
 		var config = OpenConfig("tabPage2");
 		Find<TextBox>(config, "cfgDBPath").Text = path;
 
-		var shown = CloseMessageBox(() => Find<Button>(config, "button1").PerformClick());
+		var shown = MessageOf(CloseDialog(() => Find<Button>(config, "button1").PerformClick()));
 
 		var after = new FileInfo(path).Length;
 		Assert.True(after < before);
 		Assert.Equal(string.Format("最適化完了\nデータベースの最適化処理が完了しました。\n{0:#,0} Byte→{1:#,0} Byte", before, after), shown);
 		File.Delete(path);
+	}
+
+	[Fact]
+	public void BrowseButtonsCopyARootedPickIntoTheirBoxes()
+	{
+		ShowMain();
+		var config = OpenConfig("tabPage2");
+		var dbBox = Find<TextBox>(config, "cfgDBPath");
+		var files = (OpenFileDialog)typeof(FormConfig).GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(config);
+		files.FileName = "relative.db";
+		CloseDialog(() => Find<Button>(config, "btnRefDb").PerformClick());
+		Assert.Equal(dbPath, dbBox.Text);
+
+		var picked = Path.Combine(Path.GetTempPath(), "picked.db");
+		files.FileName = picked;
+		CloseDialog(() => Find<Button>(config, "btnRefDb").PerformClick());
+		Assert.Equal(picked, dbBox.Text);
+
+		var folders = (FolderBrowserDialog)typeof(FormConfig).GetField("folderBrowserDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(config);
+		folders.SelectedPath = Path.GetTempPath();
+		CloseDialog(() => Find<Button>(config, "btnRefBU").PerformClick());
+		CloseDialog(() => Find<Button>(config, "btnRefAttach").PerformClick());
+		Assert.Equal(Path.GetTempPath(), Find<TextBox>(config, "cfgBackupPath").Text);
+		Assert.Equal(Path.GetTempPath(), Find<TextBox>(config, "cfgAttachmentPath").Text);
 	}
 
 	[Fact]
@@ -251,6 +276,26 @@ public class FormConfigTests : VantTestBase
 		var drawTab = Find<CheckBox>(config, "cfgDrawTab");
 		drawTab.Checked = !drawTab.Checked;
 		Assert.Equal(drawTab.Checked, preview.DrawsTab);
+	}
+
+	[Fact]
+	public void OpacitySliderShowsItsPercentageAndResizingLaysOutThePages()
+	{
+		ShowMain();
+		var config = OpenConfig("tabPage8");
+		var opacity = Find<TrackBar>(config, "cfgOpacity");
+		opacity.Value = 35;
+		typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(opacity, new object[] { EventArgs.Empty });
+		Assert.Equal("35%", Find<Label>(config, "labelOpacity").Text);
+
+		var clipNew = Find<GroupBox>(config, "groupClipNew");
+		var clipCurrent = Find<GroupBox>(config, "groupClipCurrent");
+		var heights = clipNew.Height + clipCurrent.Height;
+		config.Size = new Size(config.Width + 200, config.Height + 200);
+		Assert.True(clipNew.Height + clipCurrent.Height > heights + 150);
+		Assert.True(clipCurrent.Top > clipNew.Bottom);
+		Assert.Equal(Find<TabPage>(config, "tabPage8").Height - 3, clipCurrent.Bottom);
+		Assert.Equal(Find<TabControl>(config, "tabControl1").Width - 245, Find<AzukiControl>(config, "azukiPreview").Width);
 	}
 
 	[Fact]

@@ -78,26 +78,34 @@ public abstract class VantTestBase : IDisposable
 	}
 
 	/// <summary>
-	/// Runs the action, closes the message box it shows and returns the box's caption and text.
+	/// Runs the action and closes the dialog window that it opens, as the user would; returns that window.
 	/// </summary>
-	protected static string CloseMessageBox(Action action)
+	protected static Form CloseDialog(Action action)
 	{
-		string shown = null;
+		var known = Application.OpenForms.Cast<Form>().ToList();
+		Form dialog = null;
 		var timer = new Timer { Interval = 50 };
 		timer.Tick += (sender, e) =>
 		{
-			var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-			if (box != null)
+			dialog = Application.OpenForms.Cast<Form>().Except(known).FirstOrDefault();
+			if (dialog != null)
 			{
 				timer.Stop();
-				shown = box.Text + "\n" + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-				box.Close();
+				dialog.Close();
 			}
 		};
 		timer.Start();
 		action();
 		timer.Dispose();
-		return shown;
+		return dialog;
+	}
+
+	/// <summary>
+	/// The caption and text of a message box.
+	/// </summary>
+	protected static string MessageOf(Form box)
+	{
+		return box.Text + "\n" + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
 	}
 
 	public void Dispose()
