@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -76,13 +77,14 @@ public class Form1Tests : VantTestBase
 	public void FunctionButtonsShowTheSavedTitlesAndInsertTheContent()
 	{
 		Settings.Default.VisibleFK = true;
-		Settings.Default.F1Title = "日付";
+		Settings.Default.F1Title = "Greet";
 		Settings.Default.F1Content = "12/15";
 		Settings.Default.SF1Title = "署名";
 		ShowMain();
 		var first = (Button)main.flowLayoutPanel1.Controls[0];
 		Assert.Equal(12, main.flowLayoutPanel1.Controls.Count);
-		Assert.Equal("日付", first.Text);
+		Assert.Equal("Greet", first.Text);
+		Assert.True(DrawsItsCaption(first));
 
 		main.azukiControl1.Text = "ab";
 		main.azukiControl1.SelectionStart = 1;
@@ -93,7 +95,34 @@ public class Form1Tests : VantTestBase
 		PressShift(true);
 		Assert.Equal("署名", first.Text);
 		PressShift(false);
-		Assert.Equal("日付", first.Text);
+		Assert.Equal("Greet", first.Text);
+	}
+
+	private static bool DrawsItsCaption(Button button)
+	{
+		var caption = button.Text;
+		var drawn = Picture(button);
+		button.Text = "";
+		var blank = Picture(button);
+		button.Text = caption;
+		for (int x = 0; x < drawn.Width; x++)
+		{
+			for (int y = 0; y < drawn.Height; y++)
+			{
+				if (drawn.GetPixel(x, y) != blank.GetPixel(x, y))
+				{
+					return true;
+				}
+			}
+		}
+		return false;
+	}
+
+	private static Bitmap Picture(Control control)
+	{
+		var picture = new Bitmap(control.Width, control.Height);
+		control.DrawToBitmap(picture, new Rectangle(Point.Empty, control.Size));
+		return picture;
 	}
 
 	private void PressShift(bool down)

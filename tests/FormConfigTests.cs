@@ -82,6 +82,19 @@ public class FormConfigTests : VantTestBase
 		}
 	}
 
+	[Fact]
+	public void ApplyGivesTheEditorTheFontAndItStillFillsItsPanel()
+	{
+		ShowMain();
+		var config = OpenConfig("tabPage3");
+		var font = Find<ComboBox>(config, "cfgFont");
+		font.SelectedIndex = font.Items.Count - 1;
+		Find<Button>(config, "btnApply").PerformClick();
+
+		Assert.Equal(font.Text, main.azukiControl1.Font.Name);
+		Assert.Equal(main.splitContainer1.Panel1.ClientSize, main.azukiControl1.Size);
+	}
+
 	private Form1 RestartMain()
 	{
 		main.Close();
@@ -139,11 +152,11 @@ public class FormConfigTests : VantTestBase
 		Find<ComboBox>(config, "cfgHKChar").Text = key;
 	}
 
-	[Fact]
-	public void SettingsMenuOpensTheDialogWhoseCancelSavesNothing()
+	/// <summary>
+	/// Opens the dialog from the settings menu, as the user does, and runs the action on it while it is shown.
+	/// </summary>
+	private FormConfig ThroughSettingsMenu(Action<FormConfig> action)
 	{
-		Settings.Default.TabPosition = 0;
-		ShowMain();
 		FormConfig opened = null;
 		var timer = new Timer { Interval = 50 };
 		timer.Tick += (sender, e) =>
@@ -152,13 +165,25 @@ public class FormConfigTests : VantTestBase
 			if (opened != null)
 			{
 				timer.Stop();
-				Find<ComboBox>(opened, "cfgTabPos").SelectedIndex = 1;
-				Find<Button>(opened, "btnCancel").PerformClick();
+				action(opened);
 			}
 		};
 		timer.Start();
 		main.設定ToolStripMenuItem.PerformClick();
 		timer.Dispose();
+		return opened;
+	}
+
+	[Fact]
+	public void SettingsMenuOpensTheDialogWhoseCancelSavesNothing()
+	{
+		Settings.Default.TabPosition = 0;
+		ShowMain();
+		var opened = ThroughSettingsMenu(config =>
+		{
+			Find<ComboBox>(config, "cfgTabPos").SelectedIndex = 1;
+			Find<Button>(config, "btnCancel").PerformClick();
+		});
 
 		Assert.True(opened.IsDisposed);
 		Assert.Equal(0, Settings.Default.TabPosition);
@@ -166,15 +191,18 @@ public class FormConfigTests : VantTestBase
 	}
 
 	[Fact]
-	public void OkAppliesAndCloses()
+	public void OkAppliesClosesAndGivesTheMainWindowBack()
 	{
 		Settings.Default.TabPosition = 0;
 		ShowMain();
-		var config = OpenConfig();
-		Find<ComboBox>(config, "cfgTabPos").SelectedIndex = 1;
-		Find<Button>(config, "btnOK").PerformClick();
+		var opened = ThroughSettingsMenu(config =>
+		{
+			Find<ComboBox>(config, "cfgTabPos").SelectedIndex = 1;
+			Find<Button>(config, "btnOK").PerformClick();
+		});
 
-		Assert.True(config.IsDisposed);
+		Assert.True(opened.IsDisposed);
+		Assert.True(main.Enabled);
 		Assert.Equal(1, Settings.Default.TabPosition);
 		Assert.Equal(TabAlignment.Left, main.tabControl1.Alignment);
 	}

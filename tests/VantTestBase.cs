@@ -21,6 +21,13 @@ public abstract class VantTestBase : IDisposable
 	protected readonly string dbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
 	protected Form1 main;
 
+	static VantTestBase()
+	{
+		// As Program.Main sets them before the main window is made.
+		Application.EnableVisualStyles();
+		Application.SetCompatibleTextRenderingDefault(false);
+	}
+
 	protected VantTestBase()
 	{
 		foreach (SettingsProperty property in Settings.Default.Properties)

@@ -205,7 +205,7 @@ namespace Vant
 			{
 				for (int i = 0; i < 12; i++)
 				{
-					var button = new Button { Size = new Size(50, 20), Margin = Padding.Empty };
+					var button = new Button { Size = new Size(50, 20), Margin = Padding.Empty, FlatStyle = FlatStyle.System };
 					button.Click += FunctionButton_Click;
 					flowLayoutPanel1.Controls.Add(button);
 				}

@@ -558,6 +558,7 @@ namespace Vant
 			this.tabPage8.Text = "クリップボード";
 
 			this.btnOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			this.btnOK.DialogResult = DialogResult.OK;
 			this.btnOK.Location = new Point(376, 446);
 			this.btnOK.Name = "btnOK";
 			this.btnOK.Size = new Size(80, 23);

@@ -1,6 +1,7 @@
 // Stand-in for the Azuki editor control, which no package registry here serves: a multi-line
 // Windows Forms text box with only the members this project calls. It keeps the display options
 // and marked ranges that it cannot draw.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -50,6 +51,13 @@ namespace Sgry.Azuki.WinForms
 		}
 
 		public View View { get; private set; }
+
+		protected override void OnFontChanged(EventArgs e)
+		{
+			base.OnFontChanged(e);
+			// Mono sizes a text box to one line when its font changes; a docked editor takes its place back.
+			Parent?.PerformLayout();
+		}
 
 		public ViewType ViewType
 		{
