@@ -208,7 +208,7 @@ public class FormConfigTests : VantTestBase
 	}
 
 	[Fact]
-	public void OptimizeShrinksTheDatabaseAndReportsBothSizes()
+	public void OptimizeShrinksTheDatabaseAndReportsBothSizesOrAMissingFile()
 	{
 		var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
 		CreateDb(path, Enumerable.Range(0, 100).SelectMany(i => new[] { "memo" + i, new string('x', 4000) }).ToArray());
@@ -228,6 +228,11 @@ public class FormConfigTests : VantTestBase
 		Assert.True(after < before);
 		Assert.Equal(string.Format("最適化完了\nデータベースの最適化処理が完了しました。\n{0:#,0} Byte→{1:#,0} Byte", before, after), shown);
 		File.Delete(path);
+
+		Find<TextBox>(config, "cfgDBPath").Text = path;
+		shown = MessageOf(CloseDialog(() => Find<Button>(config, "button1").PerformClick()));
+		Assert.Equal("エラー\nデータベースファイルが見つかりません。", shown);
+		Assert.False(File.Exists(path));
 	}
 
 	[Fact]
@@ -242,16 +247,27 @@ public class FormConfigTests : VantTestBase
 		Assert.Equal(dbPath, dbBox.Text);
 
 		var picked = Path.Combine(Path.GetTempPath(), "picked.db");
+		File.WriteAllText(picked, "");
 		files.FileName = picked;
-		CloseDialog(() => Find<Button>(config, "btnRefDb").PerformClick());
+		CloseDialog(() => Find<Button>(config, "btnRefDb").PerformClick(), "Open");
 		Assert.Equal(picked, dbBox.Text);
+		File.Delete(picked);
 
 		var folders = (FolderBrowserDialog)typeof(FormConfig).GetField("folderBrowserDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(config);
+		var backup = Find<TextBox>(config, "cfgBackupPath");
+		var attachment = Find<TextBox>(config, "cfgAttachmentPath");
+		var unpicked = backup.Text;
 		folders.SelectedPath = Path.GetTempPath();
-		CloseDialog(() => Find<Button>(config, "btnRefBU").PerformClick());
-		CloseDialog(() => Find<Button>(config, "btnRefAttach").PerformClick());
-		Assert.Equal(Path.GetTempPath(), Find<TextBox>(config, "cfgBackupPath").Text);
-		Assert.Equal(Path.GetTempPath(), Find<TextBox>(config, "cfgAttachmentPath").Text);
+		CloseDialog(() => Find<Button>(config, "btnRefAttach").PerformClick(), "OK");
+		CloseDialog(() => Find<Button>(config, "btnRefBU").PerformClick(), "Cancel");
+		Assert.Equal(Path.GetTempPath(), attachment.Text);
+		Assert.Equal(unpicked, backup.Text);
+
+		folders.SelectedPath = AppDomain.CurrentDomain.BaseDirectory;
+		CloseDialog(() => Find<Button>(config, "btnRefBU").PerformClick(), "OK");
+		CloseDialog(() => Find<Button>(config, "btnRefAttach").PerformClick(), "Cancel");
+		Assert.Equal(AppDomain.CurrentDomain.BaseDirectory, backup.Text);
+		Assert.Equal(Path.GetTempPath(), attachment.Text);
 	}
 
 	[Fact]

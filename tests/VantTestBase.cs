@@ -85,9 +85,10 @@ public abstract class VantTestBase : IDisposable
 	}
 
 	/// <summary>
-	/// Runs the action and closes the dialog window that it opens, as the user would; returns that window.
+	/// Runs the action and closes the dialog window that it opens, as the user would, with the named
+	/// button or else by closing it; returns that window.
 	/// </summary>
-	protected static Form CloseDialog(Action action)
+	protected static Form CloseDialog(Action action, string button = null)
 	{
 		var known = Application.OpenForms.Cast<Form>().ToList();
 		Form dialog = null;
@@ -98,7 +99,14 @@ public abstract class VantTestBase : IDisposable
 			if (dialog != null)
 			{
 				timer.Stop();
-				dialog.Close();
+				if (button == null)
+				{
+					dialog.Close();
+				}
+				else
+				{
+					dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+				}
 			}
 		};
 		timer.Start();

@@ -48,6 +48,12 @@ namespace Vant
 
 		private void Button1_Click(object sender, EventArgs e)
 		{
+			// A missing file is reported instead, as opening the connection would create an empty one.
+			if (!File.Exists(cfgDBPath.Text))
+			{
+				MessageBox.Show("データベースファイルが見つかりません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			// The size is read before the connection opens so the message can compare it with the
 			// size after VACUUM.
 			FileInfo f = new FileInfo(cfgDBPath.Text);
@@ -79,10 +85,9 @@ namespace Vant
 		private void BtnRefBU_Click(object sender, EventArgs e)
 		{
 			//フォルダ選択ダイアログ
-			folderBrowserDialog1.ShowDialog();
 			// The same dialog serves the attachment folder button, so SelectedPath can still hold
-			// the folder picked there.
-			if (folderBrowserDialog1.SelectedPath != "")
+			// the folder picked there; only OK takes it.
+			if (folderBrowserDialog1.ShowDialog() == DialogResult.OK && folderBrowserDialog1.SelectedPath != "")
 			{
 				cfgBackupPath.Text = folderBrowserDialog1.SelectedPath;
 			}
@@ -403,8 +408,7 @@ namespace Vant
 		private void BtnRefAttach_Click(object sender, EventArgs e)
 		{
 			//フォルダ選択ダイアログ
-			folderBrowserDialog1.ShowDialog();
-			if (folderBrowserDialog1.SelectedPath != "")
+			if (folderBrowserDialog1.ShowDialog() == DialogResult.OK && folderBrowserDialog1.SelectedPath != "")
 			{
 				cfgAttachmentPath.Text = folderBrowserDialog1.SelectedPath;
 			}

@@ -432,16 +432,14 @@ namespace Vant
         private Label label109;
 
         /// <summary>
-        /// Fills cfgDBPath from openFileDialog1. The text box keeps its previous value unless a
-        /// non-empty, rooted path comes back.
+        /// Fills cfgDBPath from openFileDialog1. The text box keeps its previous value unless OK
+        /// gives a non-empty, rooted path.
         /// </summary>
         private void BtnRefDb_Click(object sender, EventArgs e)
         {
-            openFileDialog1.ShowDialog();
-            // ShowDialog's result is not looked at, so this test alone decides. Cancelling leaves
-            // FileName as it was, so a path picked on an earlier open of this dialog is copied in
-            // again. Only a non-empty, rooted path reaches the text box, never a relative name.
-            if (openFileDialog1.FileName != "" && System.IO.Path.IsPathRooted(openFileDialog1.FileName))
+            // Cancelling leaves FileName as it was, so only OK takes it, and then only a non-empty,
+            // rooted path reaches the text box, never a relative name.
+            if (openFileDialog1.ShowDialog() == DialogResult.OK && openFileDialog1.FileName != "" && System.IO.Path.IsPathRooted(openFileDialog1.FileName))
             {
                 // Only the form field changes at this point. No setting is saved and no database
                 // is opened here, so the new path has no effect until something reads cfgDBPath.
