@@ -157,21 +157,7 @@ public class FormConfigTests : VantTestBase
 	/// </summary>
 	private FormConfig ThroughSettingsMenu(Action<FormConfig> action)
 	{
-		FormConfig opened = null;
-		var timer = new Timer { Interval = 50 };
-		timer.Tick += (sender, e) =>
-		{
-			opened = Application.OpenForms.OfType<FormConfig>().FirstOrDefault(f => f.Modal);
-			if (opened != null)
-			{
-				timer.Stop();
-				action(opened);
-			}
-		};
-		timer.Start();
-		main.設定ToolStripMenuItem.PerformClick();
-		timer.Dispose();
-		return opened;
+		return (FormConfig)WithDialog(() => main.設定ToolStripMenuItem.PerformClick(), dialog => action((FormConfig)dialog));
 	}
 
 	[Fact]

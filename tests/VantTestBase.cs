@@ -85,10 +85,9 @@ public abstract class VantTestBase : IDisposable
 	}
 
 	/// <summary>
-	/// Runs the action and closes the dialog window that it opens, as the user would, with the named
-	/// button or else by closing it; returns that window.
+	/// Runs the action and hands the dialog window that it opens to handle while it is shown; returns that window.
 	/// </summary>
-	protected static Form CloseDialog(Action action, string button = null)
+	protected static Form WithDialog(Action action, Action<Form> handle)
 	{
 		var known = Application.OpenForms.Cast<Form>().ToList();
 		Form dialog = null;
@@ -99,20 +98,32 @@ public abstract class VantTestBase : IDisposable
 			if (dialog != null)
 			{
 				timer.Stop();
-				if (button == null)
-				{
-					dialog.Close();
-				}
-				else
-				{
-					dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
-				}
+				handle(dialog);
 			}
 		};
 		timer.Start();
 		action();
 		timer.Dispose();
 		return dialog;
+	}
+
+	/// <summary>
+	/// Runs the action and closes the dialog window that it opens, as the user would, with the named
+	/// button or else by closing it; returns that window.
+	/// </summary>
+	protected static Form CloseDialog(Action action, string button = null)
+	{
+		return WithDialog(action, dialog =>
+		{
+			if (button == null)
+			{
+				dialog.Close();
+			}
+			else
+			{
+				dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+			}
+		});
 	}
 
 	/// <summary>
