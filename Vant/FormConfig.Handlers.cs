@@ -7,7 +7,7 @@ using Sgry.Azuki;
 
 namespace Vant
 {
-	public partial class FormConfig : System.Windows.Forms.Form
+	public partial class FormConfig : Form
 	{
 		private void CfgFont_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -21,7 +21,7 @@ namespace Vant
 			this.cfgFont.Font = new Font(cfgFont.SelectedItem.ToString(), 11);
 			// The preview is only updated when a font name is set and the size is at least 7, the
 			// same rule as the size and padding handlers.
-			if (cfgFont.Text != "" && (int)cfgFontSize.Value >= 7)
+			if (cfgFont.Text != "" && cfgFontSize.Value >= 7)
 			{
 				this.azukiPreview.Font = new Font(cfgFont.Text, (int)cfgFontSize.Value);
 				this.azukiPreview.LinePadding = (int)cfgLinePadding.Value;
@@ -56,8 +56,7 @@ namespace Vant
 			}
 			// The size is read before the connection opens so the message can compare it with the
 			// size after VACUUM.
-			FileInfo f = new FileInfo(cfgDBPath.Text);
-			var bf = f.Length;
+			var bf = new FileInfo(cfgDBPath.Text).Length;
 
 			SQLiteConnectionStringBuilder scsb = new SQLiteConnectionStringBuilder();
 			scsb.DataSource = cfgDBPath.Text;
@@ -69,10 +68,7 @@ namespace Vant
 				{
 					scmd.CommandText = "VACUUM;";
 					scmd.ExecuteNonQuery();
-					// A fresh FileInfo is needed here because FileInfo caches the size it read
-					// first, so reusing f would report the size from before VACUUM.
-					FileInfo f2 = new FileInfo(cfgDBPath.Text);
-					var af = f2.Length;
+					var af = new FileInfo(cfgDBPath.Text).Length;
 					// The format groups thousands, so 1234567 shows as "1,234,567" with the
 					// current culture's separator, in the form "before → after".
 					MessageBox.Show("データベースの最適化処理が完了しました。\n" + string.Format("{0:#,0}", bf) + " Byte" + "→" + string.Format("{0:#,0}", af) + " Byte", "最適化完了", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -552,7 +548,7 @@ namespace Vant
 
 		private void cfgFontSize_ValueChanged(object sender, EventArgs e)
 		{
-			if (cfgFont.Text != "" && (int)cfgFontSize.Value >= 7)
+			if (cfgFont.Text != "" && cfgFontSize.Value >= 7)
 			{
 				this.azukiPreview.Font = new Font(cfgFont.Text, (int)cfgFontSize.Value);
 				this.azukiPreview.LinePadding = (int)cfgLinePadding.Value;
@@ -561,7 +557,7 @@ namespace Vant
 
 		private void cfgLinePadding_ValueChanged(object sender, EventArgs e)
 		{
-			if (cfgFont.Text != "" && (int)cfgFontSize.Value >= 7)
+			if (cfgFont.Text != "" && cfgFontSize.Value >= 7)
 			{
 				this.azukiPreview.Font = new Font(cfgFont.Text, (int)cfgFontSize.Value);
 				this.azukiPreview.LinePadding = (int)cfgLinePadding.Value;
